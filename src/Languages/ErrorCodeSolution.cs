@@ -8,12 +8,11 @@ namespace Languages
         {
             this.ExitCode = exitCode;
             this.ErrorCode = errorCode;
-            // Line breaks become single spaces so each message stays on one CSV row. Only
-            // Environment.NewLine is matched, so a lone "\n" on Windows survives. A null message
-            // throws here.
-            this.ErrorMessage = errorMessage.Replace( System.Environment.NewLine, " " );
-            this.CauseMessage = causeMessage.Replace( System.Environment.NewLine, " " );
-            this.SolutionMessage = solutionMessage.Replace( System.Environment.NewLine, " " );
+            // Line breaks ("\r\n", "\r" or "\n") become single spaces so each message stays on one
+            // CSV row. A null message throws here.
+            this.ErrorMessage = errorMessage.Replace( "\r\n", " " ).Replace( '\r', ' ' ).Replace( '\n', ' ' );
+            this.CauseMessage = causeMessage.Replace( "\r\n", " " ).Replace( '\r', ' ' ).Replace( '\n', ' ' );
+            this.SolutionMessage = solutionMessage.Replace( "\r\n", " " ).Replace( '\r', ' ' ).Replace( '\n', ' ' );
         }
 
         public int ExitCode { get; set; }

@@ -1,4 +1,3 @@
-using System;
 using Xunit;
 
 namespace Languages.Tests
@@ -8,9 +7,9 @@ namespace Languages.Tests
         [Fact]
         public void GetCsvRow_GivesCodesAndTextsInOrder_WithLineBreaksAsSpaces()
         {
-            var solution = new ErrorCodeSolution( 3, 1042, "Write" + Environment.NewLine + "failed", "Cable" + Environment.NewLine + "loose", "Check" + Environment.NewLine + "cable" );
+            var solution = new ErrorCodeSolution( 4, 2001, "Write\r\nfailed", "Cable\nloose", "Check\rcable" );
 
-            Assert.Equal( new[] { "3", "1042", "Write failed", "Cable loose", "Check cable" }, solution.GetCsvRow() );
+            Assert.Equal( new[] { "4", "2001", "Write failed", "Cable loose", "Check cable" }, solution.GetCsvRow() );
         }
     }
 }
