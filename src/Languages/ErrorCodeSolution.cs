@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Languages
 {
@@ -29,8 +30,8 @@ namespace Languages
         {
             return new List<string>
             {
-                this.ExitCode.ToString(),
-                this.ErrorCode.ToString(),
+                this.ExitCode.ToString( CultureInfo.InvariantCulture ),
+                this.ErrorCode.ToString( CultureInfo.InvariantCulture ),
                 this.ErrorMessage,
                 this.CauseMessage,
                 this.SolutionMessage
