@@ -12,10 +12,8 @@ namespace Languages.Resources {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
-                global::System.Resources.ResourceManager temp = resourceMan;
-
-                if ((temp == null)) {
-                    temp = new global::System.Resources.ResourceManager(a.ih(39727), typeof(ComponentCauseStrings).Assembly);
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager(a.ih(39727), typeof(ComponentCauseStrings).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

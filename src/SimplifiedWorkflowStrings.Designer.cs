@@ -12,10 +12,8 @@ namespace Languages.Resources {
         [global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Advanced)]
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
-                global::System.Resources.ResourceManager temp = resourceMan;
-
-                if ((temp == null)) {
-                    temp = new global::System.Resources.ResourceManager(a.ih(38987), typeof(SimplifiedWorkflowStrings).Assembly);
+                if (object.ReferenceEquals(resourceMan, null)) {
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager(a.ih(38987), typeof(SimplifiedWorkflowStrings).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;
