@@ -206,7 +206,7 @@ namespace Languages.Resources {
         }
         
         /// <summary>
-        /// The six resource-related messages from here down form one group: ResourcesMissing,
+        /// The six resource-related messages here and just above form one group: ResourcesMissing,
         /// ResourceManagerClassMissing, ResourceFileMissing, ResourceStringMissing,
         /// ResourceBaseClassMissing and StringsTypeMissing. Callers that test for null should treat
         /// a missing entry separately from an empty text.
