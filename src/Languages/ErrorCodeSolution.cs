@@ -9,11 +9,17 @@ namespace Languages
         {
             this.ExitCode = exitCode;
             this.ErrorCode = errorCode;
-            // Line breaks ("\r\n", "\r" or "\n") become single spaces so each message stays on one
-            // CSV row. A null message throws here.
-            this.ErrorMessage = errorMessage.Replace( "\r\n", " " ).Replace( '\r', ' ' ).Replace( '\n', ' ' );
-            this.CauseMessage = causeMessage.Replace( "\r\n", " " ).Replace( '\r', ' ' ).Replace( '\n', ' ' );
-            this.SolutionMessage = solutionMessage.Replace( "\r\n", " " ).Replace( '\r', ' ' ).Replace( '\n', ' ' );
+            // Line breaks become single spaces so each message stays on one CSV row. A null message
+            // throws here.
+            this.ErrorMessage = ToOneLine( errorMessage );
+            this.CauseMessage = ToOneLine( causeMessage );
+            this.SolutionMessage = ToOneLine( solutionMessage );
+        }
+
+        // "\r\n", a lone "\r" and a lone "\n" each become one space.
+        private static string ToOneLine( string message )
+        {
+            return message.Replace( "\r\n", " " ).Replace( '\r', ' ' ).Replace( '\n', ' ' );
         }
 
         public int ExitCode { get; set; }
